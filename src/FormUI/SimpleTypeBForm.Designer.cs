@@ -1,0 +1,156 @@
+namespace _ConfigCardTool.FormUI
+{
+    partial class SimpleTypeBForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.gb_TypeB_UID = new CCWin.SkinControl.SkinGroupBox();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.ch_TypeB_UID = new System.Windows.Forms.CheckBox();
+            this.mComTypeBStartByte = new CCWin.SkinControl.SkinComboBox();
+            this.lab_TypeB_UID_StartByte = new System.Windows.Forms.Label();
+            this.lab_TypeB_UID_Order = new System.Windows.Forms.Label();
+            this.mComTypeBOrder = new CCWin.SkinControl.SkinComboBox();
+            this.gb_TypeB_UID.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gb_TypeB_UID
+            // 
+            this.gb_TypeB_UID.BackColor = System.Drawing.Color.Transparent;
+            this.gb_TypeB_UID.BorderColor = System.Drawing.Color.Gainsboro;
+            this.gb_TypeB_UID.Controls.Add(this.panel1);
+            this.gb_TypeB_UID.Controls.Add(this.ch_TypeB_UID);
+            this.gb_TypeB_UID.Controls.Add(this.mComTypeBStartByte);
+            this.gb_TypeB_UID.Controls.Add(this.lab_TypeB_UID_StartByte);
+            this.gb_TypeB_UID.Controls.Add(this.lab_TypeB_UID_Order);
+            this.gb_TypeB_UID.Controls.Add(this.mComTypeBOrder);
+            this.gb_TypeB_UID.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.gb_TypeB_UID.ForeColor = System.Drawing.Color.Black;
+            this.gb_TypeB_UID.Location = new System.Drawing.Point(12, 11);
+            this.gb_TypeB_UID.Name = "gb_TypeB_UID";
+            this.gb_TypeB_UID.RectBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.gb_TypeB_UID.RoundStyle = CCWin.SkinClass.RoundStyle.All;
+            this.gb_TypeB_UID.Size = new System.Drawing.Size(829, 99);
+            this.gb_TypeB_UID.TabIndex = 173;
+            this.gb_TypeB_UID.TabStop = false;
+            this.gb_TypeB_UID.Text = "TypeB物理卡号参数";
+            this.gb_TypeB_UID.TitleBorderColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.gb_TypeB_UID.TitleRectBackColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.gb_TypeB_UID.TitleRoundStyle = CCWin.SkinClass.RoundStyle.All;
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.Color.Gainsboro;
+            this.panel1.Location = new System.Drawing.Point(155, 53);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1, 15);
+            this.panel1.TabIndex = 131;
+            // 
+            // ch_TypeB_UID
+            // 
+            this.ch_TypeB_UID.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.ch_TypeB_UID.AutoSize = true;
+            this.ch_TypeB_UID.Checked = true;
+            this.ch_TypeB_UID.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ch_TypeB_UID.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.ch_TypeB_UID.ForeColor = System.Drawing.Color.SeaGreen;
+            this.ch_TypeB_UID.Location = new System.Drawing.Point(52, 50);
+            this.ch_TypeB_UID.Name = "ch_TypeB_UID";
+            this.ch_TypeB_UID.Size = new System.Drawing.Size(86, 20);
+            this.ch_TypeB_UID.TabIndex = 130;
+            this.ch_TypeB_UID.Text = "Type B 卡号";
+            this.ch_TypeB_UID.UseVisualStyleBackColor = true;
+            // 
+            // mComTypeBStartByte
+            // 
+            this.mComTypeBStartByte.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mComTypeBStartByte.BackColor = System.Drawing.Color.White;
+            this.mComTypeBStartByte.BaseColor = System.Drawing.Color.FromArgb(26, 173, 25);
+            this.mComTypeBStartByte.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mComTypeBStartByte.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.mComTypeBStartByte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.mComTypeBStartByte.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mComTypeBStartByte.ForeColor = System.Drawing.Color.DimGray;
+            this.mComTypeBStartByte.FormattingEnabled = true;
+            this.mComTypeBStartByte.Location = new System.Drawing.Point(439, 49);
+            this.mComTypeBStartByte.Name = "mComTypeBStartByte";
+            this.mComTypeBStartByte.Size = new System.Drawing.Size(100, 23);
+            this.mComTypeBStartByte.TabIndex = 129;
+            this.mComTypeBStartByte.WaterText = "";
+            // 
+            // lab_TypeB_UID_StartByte
+            // 
+            this.lab_TypeB_UID_StartByte.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lab_TypeB_UID_StartByte.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.lab_TypeB_UID_StartByte.Location = new System.Drawing.Point(356, 52);
+            this.lab_TypeB_UID_StartByte.Name = "lab_TypeB_UID_StartByte";
+            this.lab_TypeB_UID_StartByte.Size = new System.Drawing.Size(80, 17);
+            this.lab_TypeB_UID_StartByte.TabIndex = 122;
+            this.lab_TypeB_UID_StartByte.Text = "起始字节";
+            this.lab_TypeB_UID_StartByte.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lab_TypeB_UID_Order
+            // 
+            this.lab_TypeB_UID_Order.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lab_TypeB_UID_Order.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.lab_TypeB_UID_Order.Location = new System.Drawing.Point(170, 52);
+            this.lab_TypeB_UID_Order.Name = "lab_TypeB_UID_Order";
+            this.lab_TypeB_UID_Order.Size = new System.Drawing.Size(80, 17);
+            this.lab_TypeB_UID_Order.TabIndex = 123;
+            this.lab_TypeB_UID_Order.Text = "输出顺序";
+            this.lab_TypeB_UID_Order.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // mComTypeBOrder
+            // 
+            this.mComTypeBOrder.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mComTypeBOrder.BackColor = System.Drawing.Color.White;
+            this.mComTypeBOrder.BaseColor = System.Drawing.Color.FromArgb(26, 173, 25);
+            this.mComTypeBOrder.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mComTypeBOrder.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.mComTypeBOrder.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.mComTypeBOrder.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mComTypeBOrder.ForeColor = System.Drawing.Color.DimGray;
+            this.mComTypeBOrder.FormattingEnabled = true;
+            this.mComTypeBOrder.Location = new System.Drawing.Point(252, 49);
+            this.mComTypeBOrder.Name = "mComTypeBOrder";
+            this.mComTypeBOrder.Size = new System.Drawing.Size(100, 23);
+            this.mComTypeBOrder.TabIndex = 128;
+            this.mComTypeBOrder.WaterText = "";
+            // 
+            // SimpleTypeBForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
+            this.ClientSize = new System.Drawing.Size(853, 544);
+            this.Controls.Add(this.gb_TypeB_UID);
+            this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.Name = "SimpleTypeBForm";
+            this.Text = "Simple14443BForm";
+            this.gb_TypeB_UID.ResumeLayout(false);
+            this.gb_TypeB_UID.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private CCWin.SkinControl.SkinGroupBox gb_TypeB_UID;
+        private CCWin.SkinControl.SkinComboBox mComTypeBStartByte;
+        private System.Windows.Forms.Label lab_TypeB_UID_StartByte;
+        private System.Windows.Forms.Label lab_TypeB_UID_Order;
+        private CCWin.SkinControl.SkinComboBox mComTypeBOrder;
+        private System.Windows.Forms.CheckBox ch_TypeB_UID;
+        private System.Windows.Forms.Panel panel1;
+    }
+}
