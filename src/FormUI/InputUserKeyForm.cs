@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using _ConfigCardTool.communication;
 using _ConfigCardTool.Language;
 using _ConfigCardTool.Util;
 

@@ -1,11 +1,9 @@
 using CCWin.SkinControl;
-using _ConfigCardTool.Config;
 using _ConfigCardTool.Language;
 using _ConfigCardTool.structs;
 using System;
 using System.Windows.Forms;
 using _ConfigCardTool.Util;
-using _ConfigCardTool.Dialog;
 
 namespace _ConfigCardTool.FormUI
 {

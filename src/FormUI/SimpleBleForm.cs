@@ -1,5 +1,4 @@
 using _ConfigCardTool.Global;
-using _ConfigCardTool.Utilitys;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

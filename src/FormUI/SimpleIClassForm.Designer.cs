@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using _ConfigCardTool.Util;
 using System;
-using _ConfigCardTool.communication;
 using _ConfigCardTool.Language;
 using _ConfigCardTool.Global;
 

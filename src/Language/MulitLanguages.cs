@@ -191,7 +191,7 @@ namespace _ConfigCardTool.Language
             lab_WG_Mode = "WiegandMode",
             lab_WG_Check = "WiegandCheck",
             lab_WG_PlusWidth = "PulseWidth",
-            lab_WG_PlusGap = "PulseWidth",
+            lab_WG_PlusGap = "PulseGap",
 
             lab_title_Button = "KeySetting",
             lab_Button_Backlight = "KeyBacklight",
