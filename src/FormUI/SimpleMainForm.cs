@@ -1417,13 +1417,11 @@ namespace _ConfigCardTool.FormUI
             }
             if (mSimpleTypeBForm != null)
             {
-                // TypeB and BLE are given the form's own mEF_12, not st.eF_12, so they receive the
-                // values last gathered for a write rather than those just read.
-                mSimpleTypeBForm.SetEF12(mEF_12);
+                mSimpleTypeBForm.SetEF12(st.eF_12);
             }
             if (mSimpleBleForm != null)
             {
-                mSimpleBleForm.SetEF12(mEF_12);
+                mSimpleBleForm.SetEF12(st.eF_12);
             }
 
             String title = GetTitle();
