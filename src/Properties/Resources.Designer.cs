@@ -9,7 +9,6 @@ namespace _ConfigCardTool.Properties
     internal class Resources
     {
         private static global::System.Resources.ResourceManager resourceMan;
-        private static global::System.Globalization.CultureInfo resourceCulture;
 
         internal static global::System.Resources.ResourceManager ResourceManager
         {
@@ -23,12 +22,11 @@ namespace _ConfigCardTool.Properties
             }
         }
 
-
         internal static System.Drawing.Bitmap __15693
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__15693", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__15693")));
             }
         }
 
@@ -36,7 +34,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__A", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__A")));
             }
         }
 
@@ -44,7 +42,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__AP", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__AP")));
             }
         }
 
@@ -52,7 +50,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__B", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__B")));
             }
         }
 
@@ -60,7 +58,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__BLE", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__BLE")));
             }
         }
 
@@ -68,7 +66,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__F", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__F")));
             }
         }
 
@@ -76,7 +74,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__G1", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__G1")));
             }
         }
 
@@ -84,7 +82,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__H", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__H")));
             }
         }
 
@@ -92,7 +90,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__ID", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__ID")));
             }
         }
 
@@ -100,7 +98,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__QR", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__QR")));
             }
         }
 
@@ -108,7 +106,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__SFZ", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__SFZ")));
             }
         }
 
@@ -116,7 +114,7 @@ namespace _ConfigCardTool.Properties
         {
             get
             {
-                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__iClass", resourceCulture)));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("__iClass")));
             }
         }
     }

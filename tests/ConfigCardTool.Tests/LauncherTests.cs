@@ -79,8 +79,8 @@ namespace ConfigCardTool.Tests
             // WG66, the last mode: 8 - 5 - 2 start bytes remain.
             Ui.Find<ComboBox>(hardware, "mComWgMode").SelectedIndex = 5;
 
-            Assert.Equal(1, Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_14443A), "mComStartByte4UID").Items.Count);
-            Assert.Equal(1, Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_Ble), "mComTypeBStartByte").Items.Count);
+            Assert.Single(Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_14443A), "mComStartByte4UID").Items);
+            Assert.Single(Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_Ble), "mComTypeBStartByte").Items);
             launcher.Close();
         }
 
