@@ -929,6 +929,7 @@ namespace _ConfigCardTool.FormUI
 			// Modify, read and reset use the link as it already is.
 			UsbHidHelper.USBHidExitCommunicate();
             UsbHidHelper.USBHidInitCommunicate();
+            mIsRunning = true;
             System.Threading.Thread t = new System.Threading.Thread(this.Create_th);
             t.Start();
         }
@@ -1043,8 +1044,8 @@ namespace _ConfigCardTool.FormUI
          * */
         bool IsBusy()
         {
-            // Only the read of the flag is under the lock. The worker threads set and clear
-            // mIsRunning without taking it.
+            // Only the read of the flag is under the lock. The click handlers set mIsRunning
+            // before starting a worker, and the worker threads clear it, without taking it.
             lock (mLock)
             {
                 if (mIsRunning)
@@ -1062,8 +1063,8 @@ namespace _ConfigCardTool.FormUI
         {
             try
             {
-                // The flag is set inside the worker thread, not before Start. Two clicks in quick
-                // succession can both pass IsBusy before either thread sets it.
+                // The click handler has already set the flag before Start, so a second click is
+                // refused by IsBusy.
                 mIsRunning = true;
                 // The struct is built from the values InitParameters stored just before the thread
                 // started.
@@ -1157,6 +1158,7 @@ namespace _ConfigCardTool.FormUI
             {
                 return;
             }
+            mIsRunning = true;
             System.Threading.Thread t = new System.Threading.Thread(this.Modify_th);
             t.Start();
         }
@@ -1204,6 +1206,7 @@ namespace _ConfigCardTool.FormUI
                 return;
             }
             // Reading needs no key input; ReadConfigCard fills the key buffer itself.
+            mIsRunning = true;
             System.Threading.Thread t = new System.Threading.Thread(this.Read_th);
             t.Start();
         }
@@ -1444,6 +1447,7 @@ namespace _ConfigCardTool.FormUI
                 return;
             }
             // Reset starts its worker right after the busy check, with no confirmation.
+            mIsRunning = true;
             System.Threading.Thread t = new System.Threading.Thread(this.Reset_th);
             t.Start();
         }
