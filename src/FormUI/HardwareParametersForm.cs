@@ -48,7 +48,7 @@ namespace _ConfigCardTool.FormUI
         {
             if (mSimpleMainForm!=null)
             {
-                mSimpleMainForm.SetOnStarBytetChange(mComWgMode.SelectedIndex);
+                mSimpleMainForm.SetOnStartByteChange(mComWgMode.SelectedIndex);
             }            
         }
 

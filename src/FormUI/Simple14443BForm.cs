@@ -11,7 +11,7 @@ namespace _ConfigCardTool.FormUI
         /// when it is missing.
         /// </summary>
         private SimpleMainForm mSimpleMainForm = null;
-        private Language.Languages lan = _ConfigCardTool.Language.MulitLanguages.mLanguage;
+        private Language.Languages lan = Language.MulitLanguages.mLanguage;
         #endregion
 
         #region 构造函数
@@ -35,7 +35,7 @@ namespace _ConfigCardTool.FormUI
             // the checkbox as it was.
             if (strTitle == "F" || strTitle == "K" || strTitle == "EM" || strTitle == "QR")
             {
-                if (!_ConfigCardTool.Global.GlobalValue.mIsAdmin)
+                if (!Global.GlobalValue.mIsAdmin)
                 {
                     ch_SFZ_UID.Checked = false;
                 }

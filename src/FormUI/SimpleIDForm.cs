@@ -8,7 +8,7 @@ namespace _ConfigCardTool.FormUI
     {
         #region 结构体 参数
         private SimpleMainForm mSimpleMainForm = null;
-        private Language.Languages lan = _ConfigCardTool.Language.MulitLanguages.mLanguage;
+        private Language.Languages lan = Language.MulitLanguages.mLanguage;
         #endregion
 
         #region 构造函数

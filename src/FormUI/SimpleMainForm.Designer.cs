@@ -23,7 +23,7 @@ namespace _ConfigCardTool.FormUI
             this.panel2 = new System.Windows.Forms.Panel();
             this.btn_Reset = new CCWin.SkinControl.SkinButton();
             this.btn_Read = new CCWin.SkinControl.SkinButton();
-            this.btn_Motify = new CCWin.SkinControl.SkinButton();
+            this.btn_Modify = new CCWin.SkinControl.SkinButton();
             this.btn_Create = new CCWin.SkinControl.SkinButton();
             this.panel4 = new System.Windows.Forms.Panel();
             this.lab_tip_1 = new System.Windows.Forms.Label();
@@ -137,26 +137,26 @@ namespace _ConfigCardTool.FormUI
             this.btn_Read.UseVisualStyleBackColor = false;
             this.btn_Read.Click += new System.EventHandler(this.mBtnReadCard_Click);
             // 
-            // btn_Motify
+            // btn_Modify
             // 
-            this.btn_Motify.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.btn_Motify.BackColor = System.Drawing.Color.Transparent;
-            this.btn_Motify.ControlState = CCWin.SkinClass.ControlState.Normal;
-            this.btn_Motify.DownBack = ((System.Drawing.Image)(resources.GetObject("btn_Motify.DownBack")));
-            this.btn_Motify.DrawType = CCWin.SkinControl.DrawStyle.Img;
-            this.btn_Motify.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_Motify.ForeColor = System.Drawing.Color.White;
-            this.btn_Motify.Location = new System.Drawing.Point(540, 624);
-            this.btn_Motify.MouseBack = ((System.Drawing.Image)(resources.GetObject("btn_Motify.MouseBack")));
-            this.btn_Motify.Name = "btn_Motify";
-            this.btn_Motify.NormlBack = ((System.Drawing.Image)(resources.GetObject("btn_Motify.NormlBack")));
-            this.btn_Motify.Radius = 4;
-            this.btn_Motify.RoundStyle = CCWin.SkinClass.RoundStyle.All;
-            this.btn_Motify.Size = new System.Drawing.Size(110, 30);
-            this.btn_Motify.TabIndex = 190;
-            this.btn_Motify.Text = "修改配置卡";
-            this.btn_Motify.UseVisualStyleBackColor = false;
-            this.btn_Motify.Click += new System.EventHandler(this.mBtnMotifyCardUser_Click);
+            this.btn_Modify.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.btn_Modify.BackColor = System.Drawing.Color.Transparent;
+            this.btn_Modify.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.btn_Modify.DownBack = ((System.Drawing.Image)(resources.GetObject("btn_Modify.DownBack")));
+            this.btn_Modify.DrawType = CCWin.SkinControl.DrawStyle.Img;
+            this.btn_Modify.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_Modify.ForeColor = System.Drawing.Color.White;
+            this.btn_Modify.Location = new System.Drawing.Point(540, 624);
+            this.btn_Modify.MouseBack = ((System.Drawing.Image)(resources.GetObject("btn_Modify.MouseBack")));
+            this.btn_Modify.Name = "btn_Modify";
+            this.btn_Modify.NormlBack = ((System.Drawing.Image)(resources.GetObject("btn_Modify.NormlBack")));
+            this.btn_Modify.Radius = 4;
+            this.btn_Modify.RoundStyle = CCWin.SkinClass.RoundStyle.All;
+            this.btn_Modify.Size = new System.Drawing.Size(110, 30);
+            this.btn_Modify.TabIndex = 190;
+            this.btn_Modify.Text = "修改配置卡";
+            this.btn_Modify.UseVisualStyleBackColor = false;
+            this.btn_Modify.Click += new System.EventHandler(this.mBtnModifyCard_Click);
             // 
             // btn_Create
             // 
@@ -511,7 +511,7 @@ namespace _ConfigCardTool.FormUI
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.btn_Reset);
             this.Controls.Add(this.btn_Read);
-            this.Controls.Add(this.btn_Motify);
+            this.Controls.Add(this.btn_Modify);
             this.Controls.Add(this.btn_Create);
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.mLabStatus);
@@ -558,7 +558,7 @@ namespace _ConfigCardTool.FormUI
         private System.Windows.Forms.Panel panel2;
         private CCWin.SkinControl.SkinButton btn_Reset;
         private CCWin.SkinControl.SkinButton btn_Read;
-        private CCWin.SkinControl.SkinButton btn_Motify;
+        private CCWin.SkinControl.SkinButton btn_Modify;
         private CCWin.SkinControl.SkinButton btn_Create;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label lab_tip_1;

@@ -45,13 +45,13 @@ namespace _ConfigCardTool.FormUI
         ToolStripButton mTBtnQrCode;
         ToolStripButton mTBtnTypeB;
         ToolStripButton mTBtnBle;
-        _ConfigCardTool.structs.EF_02 mEF_02;
-        _ConfigCardTool.structs.EF_03 mEF_03;
-        _ConfigCardTool.structs.EF_04 mEF_04;
-        _ConfigCardTool.structs.EF_05 mEF_05;
-        _ConfigCardTool.structs.EF_06 mEF_06;
-        _ConfigCardTool.structs.EF_11 mEF_11;
-        _ConfigCardTool.structs.EF_12 mEF_12;
+        EF_02 mEF_02;
+        EF_03 mEF_03;
+        EF_04 mEF_04;
+        EF_05 mEF_05;
+        EF_06 mEF_06;
+        EF_11 mEF_11;
+        EF_12 mEF_12;
         byte mAddr;
         string mUserKeyString;
         /// <summary>
@@ -68,9 +68,9 @@ namespace _ConfigCardTool.FormUI
         /// Clears the status line 4 s after the last message. The interval and handler are set in
         /// InitData.
         /// </summary>
-        System.Timers.Timer mTimer2 = new System.Timers.Timer();
+        System.Timers.Timer mTimer = new System.Timers.Timer();
 
-        public SimpleMainForm(string title,Image tieleImage, Form1 form1)
+        public SimpleMainForm(string title,Image titleImage, Form1 form1)
         {
             InitializeComponent();
             // Runs first so the admin-only buttons and GlobalValue.mIsAdmin are set before any
@@ -78,7 +78,7 @@ namespace _ConfigCardTool.FormUI
             AdminCheck();
             this.mStrTitle = title;
             this.mForm1 = form1;
-            pic_title.Image = tieleImage;
+            pic_title.Image = titleImage;
             InitEF();
             InitData();
             InitToolBar();
@@ -145,8 +145,8 @@ namespace _ConfigCardTool.FormUI
             mLabCurrentOper.Text = GetTitle();
             this.Text = mStrTitle;
             // 4000 ms, restarted by each WriteLogcat call with a message.
-            mTimer2.Interval = 4000;
-            mTimer2.Elapsed += new ElapsedEventHandler(mTimer1_Tick);
+            mTimer.Interval = 4000;
+            mTimer.Elapsed += new ElapsedEventHandler(mTimer_Tick);
         }
         /* 切换语言 */
         void SetLanguage() {
@@ -154,7 +154,7 @@ namespace _ConfigCardTool.FormUI
             lab_tip_2.Text = lan.lab_tip_2;
 			lab_tip_3.Text = lan.lab_tip_3;
             btn_Create.Text = lan.btn_Create;
-            btn_Motify.Text = lan.btn_Modify;
+            btn_Modify.Text = lan.btn_Modify;
             btn_Read.Text = lan.btn_Read;
             btn_Reset.Text = lan.btn_Reset;
             item_Hardware.Text = lan.item_Hardware;
@@ -284,19 +284,16 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 
 						mTBtnSFZ.Image = Resources.__SFZ;
                         mTBtnSFZ.ImageTransparentColor = System.Drawing.Color.Magenta;
                         mTBtnSFZ.Margin = new System.Windows.Forms.Padding(0, 10, 0, 2);
-                        // This button's Name is "mTBtnTypeB" even though it is the SFZ button.
-                        // Name is not used to choose a page, so it has no effect on which page
-                        // opens.
-                        mTBtnSFZ.Name = "mTBtnTypeB";
+                        mTBtnSFZ.Name = "mTBtnSFZ";
                         mTBtnSFZ.Size = new System.Drawing.Size(88, 55);
                         mTBtnSFZ.Text = lan.item_SFZ;
                         mTBtnSFZ.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnSFZ.Click += mTBtn14443_Click;
+                        mTBtnSFZ.Click += mTBtn_Click;
                         break;
                     }
                 case "F":
@@ -308,7 +305,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 
 						mTBtnSFZ.Image = Resources.__SFZ;
                         mTBtnSFZ.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -317,7 +314,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnSFZ.Size = new System.Drawing.Size(88, 55);
                         mTBtnSFZ.Text = lan.item_SFZ;
                         mTBtnSFZ.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnSFZ.Click += mTBtn14443_Click;
+                        mTBtnSFZ.Click += mTBtn_Click;
 
 						mTBtn15693.Image = Resources.__15693;
                         mTBtn15693.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -326,7 +323,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn15693.Size = new System.Drawing.Size(88, 55);
                         mTBtn15693.Text = lan.item_15693;
                         mTBtn15693.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn15693.Click += mTBtn14443_Click;
+                        mTBtn15693.Click += mTBtn_Click;
 
 						mTBtnIClass.Image = Resources.__iClass;
                         mTBtnIClass.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -335,7 +332,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnIClass.Size = new System.Drawing.Size(88, 55);
                         mTBtnIClass.Text = lan.item_iClass;
                         mTBtnIClass.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnIClass.Click += mTBtn14443_Click;
+                        mTBtnIClass.Click += mTBtn_Click;
 
 						mTBtnTypeB.Image = Resources.__B;
 						mTBtnTypeB.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -344,7 +341,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnTypeB.Size = new System.Drawing.Size(88, 55);
                         mTBtnTypeB.Text = lan.item_TypeB;
                         mTBtnTypeB.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnTypeB.Click += mTBtn14443_Click;
+                        mTBtnTypeB.Click += mTBtn_Click;
 
 						mTBtnBle.Image = Resources.__BLE;
 						mTBtnBle.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -353,7 +350,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnBle.Size = new System.Drawing.Size(88, 55);
                         mTBtnBle.Text = lan.item_Ble;
                         mTBtnBle.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnBle.Click += mTBtn14443_Click;
+                        mTBtnBle.Click += mTBtn_Click;
                         break;
                     }
                 case "K":
@@ -365,16 +362,16 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 
 						mTBtnSFZ.Image = Resources.__SFZ;
                         mTBtnSFZ.ImageTransparentColor = System.Drawing.Color.Magenta;
                         mTBtnSFZ.Margin = new System.Windows.Forms.Padding(0, 10, 0, 2);
-                        mTBtnSFZ.Name = "mTBtnTypeB";
+                        mTBtnSFZ.Name = "mTBtnSFZ";
                         mTBtnSFZ.Size = new System.Drawing.Size(88, 55);
                         mTBtnSFZ.Text = lan.item_SFZ;
                         mTBtnSFZ.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnSFZ.Click += mTBtn14443_Click;
+                        mTBtnSFZ.Click += mTBtn_Click;
 
 						mTBtn15693.Image = Resources.__15693;
                         mTBtn15693.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -383,7 +380,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn15693.Size = new System.Drawing.Size(88, 55);
                         mTBtn15693.Text = lan.item_15693;
                         mTBtn15693.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn15693.Click += mTBtn14443_Click;
+                        mTBtn15693.Click += mTBtn_Click;
 
 						mTBtnIClass.Image = Resources.__iClass;
                         mTBtnIClass.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -392,7 +389,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnIClass.Size = new System.Drawing.Size(88, 55);
                         mTBtnIClass.Text = lan.item_iClass;
                         mTBtnIClass.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnIClass.Click += mTBtn14443_Click;
+                        mTBtnIClass.Click += mTBtn_Click;
 
 						mTBtnFelica.Image = Resources.__F;
                         mTBtnFelica.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -401,7 +398,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnFelica.Size = new System.Drawing.Size(88, 55);
                         mTBtnFelica.Text = lan.item_Felica;
                         mTBtnFelica.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnFelica.Click += mTBtn14443_Click;
+                        mTBtnFelica.Click += mTBtn_Click;
                         break;
                     }
                 case "G":
@@ -413,7 +410,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
                         break;
                     }
 				case "G1":
@@ -425,7 +422,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 						
                         mTBtn15693.Image = Resources.__15693;
                         mTBtn15693.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -434,7 +431,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn15693.Size = new System.Drawing.Size(88, 55);
                         mTBtn15693.Text = lan.item_15693;
                         mTBtn15693.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn15693.Click += mTBtn14443_Click;
+                        mTBtn15693.Click += mTBtn_Click;
                         break;
                     }
                 case "APlus":
@@ -446,7 +443,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 
 						mTBtnAPlus.Image = Resources.__AP;
                         mTBtnAPlus.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -455,7 +452,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnAPlus.Size = new System.Drawing.Size(88, 55);
                         mTBtnAPlus.Text = lan.item_Aplus;
                         mTBtnAPlus.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnAPlus.Click += mTBtn14443_Click;
+                        mTBtnAPlus.Click += mTBtn_Click;
                         break;
                     }
                 case "EM":
@@ -467,16 +464,16 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 
 						mTBtnSFZ.Image = Resources.__SFZ;
                         mTBtnSFZ.ImageTransparentColor = System.Drawing.Color.Magenta;
                         mTBtnSFZ.Margin = new System.Windows.Forms.Padding(0, 10, 0, 2);
-                        mTBtnSFZ.Name = "mTBtnTypeB";
+                        mTBtnSFZ.Name = "mTBtnSFZ";
                         mTBtnSFZ.Size = new System.Drawing.Size(88, 55);
                         mTBtnSFZ.Text = lan.item_SFZ;
                         mTBtnSFZ.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnSFZ.Click += mTBtn14443_Click;
+                        mTBtnSFZ.Click += mTBtn_Click;
 
 						mTBtnID.Image = Resources.__ID;
                         mTBtnID.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -485,7 +482,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnID.Size = new System.Drawing.Size(88, 55);
                         mTBtnID.Text = lan.item_ID;
                         mTBtnID.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnID.Click += mTBtn14443_Click;
+                        mTBtnID.Click += mTBtn_Click;
 
 						mTBtnTypeB.Image = Resources.__B;
 						mTBtnTypeB.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -494,7 +491,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnTypeB.Size = new System.Drawing.Size(88, 55);
                         mTBtnTypeB.Text = lan.item_TypeB;
                         mTBtnTypeB.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnTypeB.Click += mTBtn14443_Click;
+                        mTBtnTypeB.Click += mTBtn_Click;
 
 						mTBtnBle.Image = Resources.__BLE;
 						mTBtnBle.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -503,7 +500,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnBle.Size = new System.Drawing.Size(88, 55);
                         mTBtnBle.Text = lan.item_Ble;
                         mTBtnBle.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnBle.Click += mTBtn14443_Click;
+                        mTBtnBle.Click += mTBtn_Click;
                         break;
                     }
                 case "QR":
@@ -517,16 +514,16 @@ namespace _ConfigCardTool.FormUI
                         mTBtn14443.Size = new System.Drawing.Size(88, 55);
                         mTBtn14443.Text = lan.item_14443A;
                         mTBtn14443.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn14443.Click += mTBtn14443_Click;
+                        mTBtn14443.Click += mTBtn_Click;
 
 						mTBtnSFZ.Image = Resources.__SFZ;
                         mTBtnSFZ.ImageTransparentColor = System.Drawing.Color.Magenta;
                         mTBtnSFZ.Margin = new System.Windows.Forms.Padding(0, 10, 0, 2);
-                        mTBtnSFZ.Name = "mTBtnTypeB";
+                        mTBtnSFZ.Name = "mTBtnSFZ";
                         mTBtnSFZ.Size = new System.Drawing.Size(88, 55);
                         mTBtnSFZ.Text = lan.item_SFZ;
                         mTBtnSFZ.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnSFZ.Click += mTBtn14443_Click;
+                        mTBtnSFZ.Click += mTBtn_Click;
 
 						mTBtn15693.Image = Resources.__15693;
                         mTBtn15693.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -535,7 +532,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtn15693.Size = new System.Drawing.Size(88, 55);
                         mTBtn15693.Text = lan.item_15693;
                         mTBtn15693.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtn15693.Click += mTBtn14443_Click;
+                        mTBtn15693.Click += mTBtn_Click;
 
 						mTBtnIClass.Image = Resources.__iClass;
                         mTBtnIClass.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -544,7 +541,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnIClass.Size = new System.Drawing.Size(88, 55);
                         mTBtnIClass.Text = lan.item_iClass;
                         mTBtnIClass.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnIClass.Click += mTBtn14443_Click;
+                        mTBtnIClass.Click += mTBtn_Click;
 
 						mTBtnQrCode.Image = Resources.__QR;
                         mTBtnQrCode.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -553,7 +550,7 @@ namespace _ConfigCardTool.FormUI
                         mTBtnQrCode.Size = new System.Drawing.Size(88, 55);
                         mTBtnQrCode.Text = lan.item_QR;
                         mTBtnQrCode.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-                        mTBtnQrCode.Click += mTBtn14443_Click;
+                        mTBtnQrCode.Click += mTBtn_Click;
                         break;
                     }
             }
@@ -769,10 +766,10 @@ namespace _ConfigCardTool.FormUI
                         mLabStatus.ForeColor = color;
                         // Restarts the 4-second timer on each new message, so the status line
                         // clears 4 s after the most recent message, not the first.
-                        mTimer2.Enabled = false;
-                        mTimer2.Stop();
-                        mTimer2.Enabled = true;
-                        mTimer2.Start();
+                        mTimer.Enabled = false;
+                        mTimer.Stop();
+                        mTimer.Enabled = true;
+                        mTimer.Start();
 					}catch(Exception){
 						return;
 					}
@@ -785,10 +782,10 @@ namespace _ConfigCardTool.FormUI
         /// System.Timers.Timer fires on a pool thread, so the clearing goes through WriteLogcat(),
         /// which marshals to the UI thread.
         /// </summary>
-        private void mTimer1_Tick(object sender, ElapsedEventArgs e)
+        private void mTimer_Tick(object sender, ElapsedEventArgs e)
         {
-            mTimer2.Enabled = false;
-            mTimer2.Stop();
+            mTimer.Enabled = false;
+            mTimer.Stop();
             WriteLogcat();
         }
 
@@ -833,7 +830,7 @@ namespace _ConfigCardTool.FormUI
         #endregion
 
         #region 选项卡切换
-        private void mTBtn14443_Click(object sender, EventArgs e)
+        private void mTBtn_Click(object sender, EventArgs e)
         {
             ShowSubForms(((ToolStripButton)sender).Text);
         }
@@ -856,7 +853,7 @@ namespace _ConfigCardTool.FormUI
         {
             ShowSubForms(((ToolStripButton)sender).Text);
         }
-        public void SetOnStarBytetChange(int mode)
+        public void SetOnStartByteChange(int mode)
         {
             // Forwards the mode to every page this model created. Pages that were not created stay
             // null and are skipped.
@@ -1029,7 +1026,7 @@ namespace _ConfigCardTool.FormUI
                 // The key must decode to at least 8 bytes, which is 16 hex characters. Shorter
                 // input makes Array.Copy throw, the catch below shows the message, and the write
                 // is cancelled.
-                Array.Copy(Util.Utils.HexStringToByteArray(mUserKeyString), 0, mUserKeyParameters, 0, mUserKeyParameters.Length);
+                Array.Copy(Utils.HexStringToByteArray(mUserKeyString), 0, mUserKeyParameters, 0, mUserKeyParameters.Length);
 
             }
             catch (Exception e)
@@ -1068,7 +1065,7 @@ namespace _ConfigCardTool.FormUI
                 mIsRunning = true;
                 // The struct is built from the values InitParameters stored just before the thread
                 // started.
-                _ConfigCardTool.structs.ConfigCard st = new _ConfigCardTool.structs.ConfigCard(mEF_02, mEF_03, mEF_04, mEF_05, mEF_06, mEF_11, mEF_12);
+                ConfigCard st = new ConfigCard(mEF_02, mEF_03, mEF_04, mEF_05, mEF_06, mEF_11, mEF_12);
                 int ret = UsbHidHelper.CreateConfigCard(mUserKeyParameters, ref st);
                 if (ret != 0)
                 {
@@ -1146,7 +1143,7 @@ namespace _ConfigCardTool.FormUI
         }
         #endregion
         #region 改配置卡
-        private void mBtnMotifyCardUser_Click(object sender, EventArgs e)
+        private void mBtnModifyCard_Click(object sender, EventArgs e)
         {
             if (IsBusy())
             {
@@ -1170,7 +1167,7 @@ namespace _ConfigCardTool.FormUI
             try
             {
                 mIsRunning = true;
-                _ConfigCardTool.structs.ConfigCard st = new _ConfigCardTool.structs.ConfigCard(mEF_02, mEF_03, mEF_04, mEF_05, mEF_06, mEF_11, mEF_12);
+                ConfigCard st = new ConfigCard(mEF_02, mEF_03, mEF_04, mEF_05, mEF_06, mEF_11, mEF_12);
                 // The same key and gathered structs as creation are used. The difference is the
                 // device call, and the USB link is not reset.
                 int ret = UsbHidHelper.ModifyConfigCard(mUserKeyParameters, ref st);
@@ -1219,11 +1216,11 @@ namespace _ConfigCardTool.FormUI
             {
                 mIsRunning = true;
                 // An empty struct for ReadConfigCard to fill through ref.
-                _ConfigCardTool.structs.ConfigCard st = new _ConfigCardTool.structs.ConfigCard();
+                ConfigCard st = new ConfigCard();
                 // The buffer is filled by ReadConfigCard. Only its first 3 bytes are shown, and
                 // only to admin users.
-                byte[] uesrKey3Byte = new byte[8];
-                int ret = UsbHidHelper.ReadConfigCard(uesrKey3Byte, ref st);
+                byte[] userKey = new byte[8];
+                int ret = UsbHidHelper.ReadConfigCard(userKey, ref st);
                 if (ret != 0)
                 {
                     WriteLogcat(lan.btn_Read + "," + lan.Msg_Fail, ret);
@@ -1241,7 +1238,7 @@ namespace _ConfigCardTool.FormUI
                     {
                         // Only the first 3 of the 8 key bytes are shown, and only when
                         // GlobalValue.mIsAdmin was set by AdminCheck.
-                        ShowLogcat(lan.lab_Security_title + ": " + Utils.ByteArrayToHexString(uesrKey3Byte, 0, 3), 0);
+                        ShowLogcat(lan.lab_Security_title + ": " + Utils.ByteArrayToHexString(userKey, 0, 3), 0);
                     }
                 }
                 catch (Exception)
@@ -1265,11 +1262,11 @@ namespace _ConfigCardTool.FormUI
         /**
          * 线程中，显示读取到的参数
          * */
-        void ShowCardParameters(_ConfigCardTool.structs.ConfigCard st)
+        void ShowCardParameters(ConfigCard st)
         {
             if (this.InvokeRequired)
             {
-                this.Invoke(new Action<_ConfigCardTool.structs.ConfigCard>(ShowCardParameters), new object[] { st });
+                this.Invoke(new Action<ConfigCard>(ShowCardParameters), new object[] { st });
                 return;
             }
             // Clears the parameter panel before the model's pages write their values into it.
@@ -1370,13 +1367,13 @@ namespace _ConfigCardTool.FormUI
         /**
          * 保存读取到的参数
          * */
-        void SetCardParameters(_ConfigCardTool.structs.ConfigCard st)
+        void SetCardParameters(ConfigCard st)
         {
             // Invokes itself on the UI thread. The pages' Set methods are then called only from
             // that thread.
             if (this.InvokeRequired)
             {
-                this.Invoke(new Action<_ConfigCardTool.structs.ConfigCard>(SetCardParameters), new object[] { st });
+                this.Invoke(new Action<ConfigCard>(SetCardParameters), new object[] { st });
                 return;
             }
             // The hardware page is always present, so it is set without a null check.

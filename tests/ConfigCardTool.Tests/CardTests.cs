@@ -144,13 +144,13 @@ namespace ConfigCardTool.Tests
             TextBox userCode = Ui.Find<TextBox>(Ui.ShowPage(main, lan.item_G1), "mTextUserCode");
             userCode.Text = "0102030405060708";
             mKeys.Enqueue("000000");
-            Run(main, "btn_Motify", lan.btn_Modify + "," + lan.Msg_Success);
+            Run(main, "btn_Modify", lan.btn_Modify + "," + lan.Msg_Success);
             byte[] modified = File.ReadAllBytes(mCard);
             Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, modified.Skip(8 + 74 + 10).Take(8));
 
             userCode.Text = "1111111111111111";
             mKeys.Enqueue("ABCDEF");
-            Run(main, "btn_Motify", "Key Error！");
+            Run(main, "btn_Modify", "Key Error！");
             Assert.Equal(new[] { lan.Msg_SecurityKeyCreated }, mMessages);
             Assert.Equal(modified, File.ReadAllBytes(mCard));
         }
