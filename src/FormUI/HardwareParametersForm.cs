@@ -70,13 +70,11 @@ namespace _ConfigCardTool.FormUI
 
         private void InitData()
         {
-            string[] items1 = new string[] { "WG26", "WG34", "WG42", "WG50", "WG58", "WG66" };
-            mComWgMode.Items.AddRange(items1);
+            mComWgMode.Items.AddRange(new string[] { "WG26", "WG34", "WG42", "WG50", "WG58", "WG66" });
             // Defaults to WG34; this assignment also fires the change handler.
             mComWgMode.SelectedIndex = 1;
             // Index 0 is off and index 1 is on; the index itself is stored as the parity flag.
-            string[] items4 = new string[] { lan.Close, lan.Open };
-            mComWgCheckBit.Items.AddRange(items4);
+            mComWgCheckBit.Items.AddRange(new string[] { lan.Close, lan.Open });
             mComWgCheckBit.SelectedIndex = 1;
             for (int i = 10; i <= 1000; i+=10)
             {
@@ -89,8 +87,7 @@ namespace _ConfigCardTool.FormUI
             }
             cb_WG_PlusGap.SelectedIndex = 0;
             // Index order is the stored backlight mode value.
-            string[] items5 = new string[] { lan.ButtonBacklight_ON, lan.ButtonBacklight_5S};
-            mComKeyBoardMode.Items.AddRange(items5);
+            mComKeyBoardMode.Items.AddRange(new string[] { lan.ButtonBacklight_ON, lan.ButtonBacklight_5S});
             mComKeyBoardMode.SelectedIndex = 1;
             // Index 0 is 8-bit and index 1 is 4-bit; the index is stored as the keypad output
             // setting.
@@ -118,20 +115,20 @@ namespace _ConfigCardTool.FormUI
 
         public void GetEF02(ref EF_02 st)
         {
-            byte VauleTemp=0;
+            byte wgMode=0;
             // The list order in InitData fixes this mapping; an index with no case is written as
             // 0.
             switch (mComWgMode.SelectedIndex)
             {
-                case 0: VauleTemp = (byte)26; break;
-                case 1: VauleTemp = (byte)34; break;
-                case 2: VauleTemp = (byte)42; break;
-                case 3: VauleTemp = (byte)50; break;
-                case 4: VauleTemp = (byte)58; break;
-                case 5: VauleTemp = (byte)66; break;
+                case 0: wgMode = 26; break;
+                case 1: wgMode = 34; break;
+                case 2: wgMode = 42; break;
+                case 3: wgMode = 50; break;
+                case 4: wgMode = 58; break;
+                case 5: wgMode = 66; break;
                 default: break;
             }
-            st.WgMode = VauleTemp;
+            st.WgMode = wgMode;
             // Gap items run 1000us to 2000us in 100us steps, so the stored value is the gap in
             // hundreds of microseconds: index 0 (1000us) is written as 10, index 10 (2000us) as
             // 20.
@@ -140,7 +137,7 @@ namespace _ConfigCardTool.FormUI
             // tens of microseconds: index 4 (50us) is written as 5.
             st.WgBitWidth =(byte) (cb_WG_PlusWidth.SelectedIndex + 1); //宽度
             st.WgParityCheck =(byte) mComWgCheckBit.SelectedIndex;
-            st.ButonLigthMode =(byte) mComKeyBoardMode.SelectedIndex;
+            st.ButtonLightMode =(byte) mComKeyBoardMode.SelectedIndex;
         }
         public void SetEF02(EF_02 st)
         {
@@ -162,7 +159,7 @@ namespace _ConfigCardTool.FormUI
             // Reverses the +1 offset; a stored width outside 0 to 100 throws.
             cb_WG_PlusWidth.SelectedIndex = st.WgBitWidth - 1;
             mComWgCheckBit.SelectedIndex = st.WgParityCheck;
-            mComKeyBoardMode.SelectedIndex = st.ButonLigthMode;
+            mComKeyBoardMode.SelectedIndex = st.ButtonLightMode;
         }
         public void ShowEF02(EF_02 st)
         {
@@ -172,7 +169,7 @@ namespace _ConfigCardTool.FormUI
             ShowLogcat(lab_WG_PlusWidth.Text + "： " + cb_WG_PlusWidth.Items[st.WgBitWidth - 1]?.ToString(), 0);
             ShowLogcat(lab_WG_PlusGap.Text + "： " + cb_WG_PlusGap.Items[st.WgByteWidth - 10]?.ToString(), 0);
             ShowLogcat(lab_WG_Check.Text + "： " + mComWgCheckBit.Items[st.WgParityCheck]?.ToString(), 0);
-            ShowLogcat(lab_Button_Backlight.Text + "： " + mComKeyBoardMode.Items[st.ButonLigthMode]?.ToString(), 0);
+            ShowLogcat(lab_Button_Backlight.Text + "： " + mComKeyBoardMode.Items[st.ButtonLightMode]?.ToString(), 0);
             ShowLogcat("", 0);
         }
 

@@ -147,7 +147,7 @@ namespace _ConfigCardTool.structs
          *  6:防冲突时闪烁 读卡成功 闪烁 从闭 
          */
 
-        public byte ButonLigthMode;
+        public byte ButtonLightMode;
 
         /***
          *使蜂鸣，LED开关在 每张卡是否需要短唤醒,对独立3次通讯是否需要蜂鸣、LED
