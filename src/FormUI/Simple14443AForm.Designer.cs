@@ -54,7 +54,7 @@ namespace _ConfigCardTool.FormUI
         private System.Windows.Forms.Label lab_CPU_Content_DirID;
         private System.Windows.Forms.Label lab_CPU_Content_Hex;
         private System.Windows.Forms.Label lab_CPU_Content_FileID;
-        private CCWin.SkinControl.SkinPanel mPaneCpuFID;
+        private CCWin.SkinControl.SkinPanel mPanelCpuFID;
         private CCWin.SkinControl.SkinWaterTextBox mTextFid;
         private CCWin.SkinControl.SkinPanel mPanelCpuDir;
         private CCWin.SkinControl.SkinWaterTextBox mTextAID;
@@ -100,18 +100,18 @@ namespace _ConfigCardTool.FormUI
         }
         private void InitData()
         {
-            string[] value = new string[] { lan.Close, lan.Open };
-            mComReadAuthMF.Items.AddRange(value);
+            string[] switchItems = new string[] { lan.Close, lan.Open };
+            mComReadAuthMF.Items.AddRange(switchItems);
             mComReadAuthMF.SelectedIndex = 0;
-            mComReadAuthCPU.Items.AddRange(value);
+            mComReadAuthCPU.Items.AddRange(switchItems);
             mComReadAuthCPU.SelectedIndex = 0;
 
             mComReadPre.Items.Add(lan.Priority_MF);
             mComReadPre.Items.Add(lan.Priority_CPU);
             mComReadPre.SelectedIndex = 0;
 
-            string[] value1 = new string[] { lan.Order_Positive, lan.Order_Inverted };
-            cb_TypeA_Order.Items.AddRange(value1);
+            string[] orderItems = new string[] { lan.Order_Positive, lan.Order_Inverted };
+            cb_TypeA_Order.Items.AddRange(orderItems);
             cb_TypeA_Order.SelectedIndex = 1;
 
             for (int i = 0; i <= 4; i++)
@@ -122,9 +122,9 @@ namespace _ConfigCardTool.FormUI
             mComStartByte4UID.SelectedIndex = 4;
             mComStartByte7UID.SelectedIndex = 0;
 
-            cb_MF_Content.Items.AddRange(value);
+            cb_MF_Content.Items.AddRange(switchItems);
             cb_MF_Content.SelectedIndex = 0;
-            cb_MF_Content_Order.Items.AddRange(value1);
+            cb_MF_Content_Order.Items.AddRange(orderItems);
             cb_MF_Content_Order.SelectedIndex = 0;
             for (int i = 0; i < 256; i++)
             {
@@ -138,11 +138,11 @@ namespace _ConfigCardTool.FormUI
             }
             cb_MF_Content_SB.SelectedIndex = 4;
 
-            cb_CPU_Content.Items.AddRange(value);
+            cb_CPU_Content.Items.AddRange(switchItems);
             cb_CPU_Content.SelectedIndex = 0;
-            cb_CPU_Content_Order.Items.AddRange(value1);
+            cb_CPU_Content_Order.Items.AddRange(orderItems);
             cb_CPU_Content_Order.SelectedIndex = 0;
-            cb_CPU_Content_Alarm.Items.AddRange(value);
+            cb_CPU_Content_Alarm.Items.AddRange(switchItems);
             cb_CPU_Content_Alarm.SelectedIndex = 1;
             for (int i = 0; i <= 4; i++)
             {
@@ -169,7 +169,7 @@ namespace _ConfigCardTool.FormUI
                         mPanelCpuDir.Visible = false;
                         lab_CPU_Content_Hex.Visible = false;
                         lab_CPU_Content_FileID.Visible = false;
-                        mPaneCpuFID.Visible = false;
+                        mPanelCpuFID.Visible = false;
                         lab_CPU_Content_Dec.Visible = false;
                         gb_MF_Content.Visible = false;
                         gb_Priority.Visible = false;
@@ -293,7 +293,7 @@ namespace _ConfigCardTool.FormUI
                 cb_CPU_Content.SelectedIndex = 0;
 
                 lab_CPU_Content_FileID.Visible = false;
-                mPaneCpuFID.Visible = false;
+                mPanelCpuFID.Visible = false;
                 lab_CPU_Content_Dec.Visible = false;
 
                 lab_CPU_Content_Order.Visible = false;
@@ -304,7 +304,7 @@ namespace _ConfigCardTool.FormUI
             else
             {
                 lab_CPU_Content_FileID.Visible = true;
-                mPaneCpuFID.Visible = true;
+                mPanelCpuFID.Visible = true;
                 lab_CPU_Content_Dec.Visible = true;
 
                 lab_CPU_Content_Order.Visible = true;
@@ -346,7 +346,6 @@ namespace _ConfigCardTool.FormUI
 
                 cb_CPU_Content_SB.Items.Add(i.ToString());
             }
-            startByteCount = 8 - wgMode - 2;
             for (int i = 0; i < startByteCount; i++)
             {
                 cb_MF_Content_SB.Items.Add(i.ToString());
@@ -796,7 +795,7 @@ namespace _ConfigCardTool.FormUI
             this.lab_CPU_Content_DirID = new System.Windows.Forms.Label();
             this.lab_CPU_Content_Hex = new System.Windows.Forms.Label();
             this.lab_CPU_Content_FileID = new System.Windows.Forms.Label();
-            this.mPaneCpuFID = new CCWin.SkinControl.SkinPanel();
+            this.mPanelCpuFID = new CCWin.SkinControl.SkinPanel();
             this.mTextFid = new CCWin.SkinControl.SkinWaterTextBox();
             this.mPanelCpuDir = new CCWin.SkinControl.SkinPanel();
             this.mTextAID = new CCWin.SkinControl.SkinWaterTextBox();
@@ -816,7 +815,7 @@ namespace _ConfigCardTool.FormUI
             this.gb_MF_Content.SuspendLayout();
             this.skinPanel4.SuspendLayout();
             this.gb_CPU_Content.SuspendLayout();
-            this.mPaneCpuFID.SuspendLayout();
+            this.mPanelCpuFID.SuspendLayout();
             this.mPanelCpuDir.SuspendLayout();
             this.mPanelCpuUserKey.SuspendLayout();
             this.gb_Priority.SuspendLayout();
@@ -1245,7 +1244,7 @@ namespace _ConfigCardTool.FormUI
             this.gb_CPU_Content.Controls.Add(this.lab_CPU_Content_DirID);
             this.gb_CPU_Content.Controls.Add(this.lab_CPU_Content_Hex);
             this.gb_CPU_Content.Controls.Add(this.lab_CPU_Content_FileID);
-            this.gb_CPU_Content.Controls.Add(this.mPaneCpuFID);
+            this.gb_CPU_Content.Controls.Add(this.mPanelCpuFID);
             this.gb_CPU_Content.Controls.Add(this.mPanelCpuDir);
             this.gb_CPU_Content.Controls.Add(this.lab_CPU_Content);
             this.gb_CPU_Content.Controls.Add(this.cb_CPU_Content);
@@ -1385,20 +1384,20 @@ namespace _ConfigCardTool.FormUI
             this.lab_CPU_Content_FileID.Text = "文件编号";
             this.lab_CPU_Content_FileID.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // mPaneCpuFID
+            // mPanelCpuFID
             // 
-            this.mPaneCpuFID.BackColor = System.Drawing.Color.White;
-            this.mPaneCpuFID.BorderColor = System.Drawing.Color.Gainsboro;
-            this.mPaneCpuFID.Controls.Add(this.mTextFid);
-            this.mPaneCpuFID.ControlState = CCWin.SkinClass.ControlState.Normal;
-            this.mPaneCpuFID.DownBack = null;
-            this.mPaneCpuFID.Font = new System.Drawing.Font("微软雅黑", 8F);
-            this.mPaneCpuFID.Location = new System.Drawing.Point(126, 144);
-            this.mPaneCpuFID.MouseBack = null;
-            this.mPaneCpuFID.Name = "mPaneCpuFID";
-            this.mPaneCpuFID.NormlBack = null;
-            this.mPaneCpuFID.Size = new System.Drawing.Size(241, 26);
-            this.mPaneCpuFID.TabIndex = 194;
+            this.mPanelCpuFID.BackColor = System.Drawing.Color.White;
+            this.mPanelCpuFID.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mPanelCpuFID.Controls.Add(this.mTextFid);
+            this.mPanelCpuFID.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.mPanelCpuFID.DownBack = null;
+            this.mPanelCpuFID.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mPanelCpuFID.Location = new System.Drawing.Point(126, 144);
+            this.mPanelCpuFID.MouseBack = null;
+            this.mPanelCpuFID.Name = "mPanelCpuFID";
+            this.mPanelCpuFID.NormlBack = null;
+            this.mPanelCpuFID.Size = new System.Drawing.Size(241, 26);
+            this.mPanelCpuFID.TabIndex = 194;
             // 
             // mTextFid
             // 
@@ -1647,8 +1646,8 @@ namespace _ConfigCardTool.FormUI
             this.skinPanel4.PerformLayout();
             this.gb_CPU_Content.ResumeLayout(false);
             this.gb_CPU_Content.PerformLayout();
-            this.mPaneCpuFID.ResumeLayout(false);
-            this.mPaneCpuFID.PerformLayout();
+            this.mPanelCpuFID.ResumeLayout(false);
+            this.mPanelCpuFID.PerformLayout();
             this.mPanelCpuDir.ResumeLayout(false);
             this.mPanelCpuDir.PerformLayout();
             this.mPanelCpuUserKey.ResumeLayout(false);

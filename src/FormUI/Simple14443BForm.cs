@@ -91,8 +91,8 @@ namespace _ConfigCardTool.FormUI
 
             // The stored values are used directly as indexes. A value past the end of either list
             // throws, so call SetStartBytes before this.
-            mComTypeBOrder.SelectedIndex = (int)(st.SFZReverse);
-            mComTypeBStartByte.SelectedIndex = (int)(st.SFZStartByte);
+            mComTypeBOrder.SelectedIndex = st.SFZReverse;
+            mComTypeBStartByte.SelectedIndex = st.SFZStartByte;
         }
         public void GetEF02(ref structs.EF_02 st)
         {

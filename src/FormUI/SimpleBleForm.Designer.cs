@@ -31,10 +31,10 @@ namespace _ConfigCardTool.FormUI
             this.gb_Ble_UID = new CCWin.SkinControl.SkinGroupBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.ch_Ble_UID = new System.Windows.Forms.CheckBox();
-            this.mComTypeBStartByte = new CCWin.SkinControl.SkinComboBox();
+            this.mComBleStartByte = new CCWin.SkinControl.SkinComboBox();
             this.lab_TypeB_UID_StartByte = new System.Windows.Forms.Label();
             this.lab_TypeB_UID_Order = new System.Windows.Forms.Label();
-            this.mComTypeBOrder = new CCWin.SkinControl.SkinComboBox();
+            this.mComBleOrder = new CCWin.SkinControl.SkinComboBox();
             this.gb_Ble_UID.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -44,10 +44,10 @@ namespace _ConfigCardTool.FormUI
             this.gb_Ble_UID.BorderColor = System.Drawing.Color.Gainsboro;
             this.gb_Ble_UID.Controls.Add(this.panel1);
             this.gb_Ble_UID.Controls.Add(this.ch_Ble_UID);
-            this.gb_Ble_UID.Controls.Add(this.mComTypeBStartByte);
+            this.gb_Ble_UID.Controls.Add(this.mComBleStartByte);
             this.gb_Ble_UID.Controls.Add(this.lab_TypeB_UID_StartByte);
             this.gb_Ble_UID.Controls.Add(this.lab_TypeB_UID_Order);
-            this.gb_Ble_UID.Controls.Add(this.mComTypeBOrder);
+            this.gb_Ble_UID.Controls.Add(this.mComBleOrder);
             this.gb_Ble_UID.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.gb_Ble_UID.ForeColor = System.Drawing.Color.Black;
             this.gb_Ble_UID.Location = new System.Drawing.Point(12, 11);
@@ -85,22 +85,22 @@ namespace _ConfigCardTool.FormUI
             this.ch_Ble_UID.Text = "Type B 卡号";
             this.ch_Ble_UID.UseVisualStyleBackColor = true;
             // 
-            // mComTypeBStartByte
+            // mComBleStartByte
             // 
-            this.mComTypeBStartByte.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.mComTypeBStartByte.BackColor = System.Drawing.Color.White;
-            this.mComTypeBStartByte.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
-            this.mComTypeBStartByte.BorderColor = System.Drawing.Color.Gainsboro;
-            this.mComTypeBStartByte.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.mComTypeBStartByte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.mComTypeBStartByte.Font = new System.Drawing.Font("微软雅黑", 8F);
-            this.mComTypeBStartByte.ForeColor = System.Drawing.Color.DimGray;
-            this.mComTypeBStartByte.FormattingEnabled = true;
-            this.mComTypeBStartByte.Location = new System.Drawing.Point(439, 49);
-            this.mComTypeBStartByte.Name = "mComTypeBStartByte";
-            this.mComTypeBStartByte.Size = new System.Drawing.Size(100, 23);
-            this.mComTypeBStartByte.TabIndex = 129;
-            this.mComTypeBStartByte.WaterText = "";
+            this.mComBleStartByte.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mComBleStartByte.BackColor = System.Drawing.Color.White;
+            this.mComBleStartByte.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
+            this.mComBleStartByte.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mComBleStartByte.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.mComBleStartByte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.mComBleStartByte.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mComBleStartByte.ForeColor = System.Drawing.Color.DimGray;
+            this.mComBleStartByte.FormattingEnabled = true;
+            this.mComBleStartByte.Location = new System.Drawing.Point(439, 49);
+            this.mComBleStartByte.Name = "mComBleStartByte";
+            this.mComBleStartByte.Size = new System.Drawing.Size(100, 23);
+            this.mComBleStartByte.TabIndex = 129;
+            this.mComBleStartByte.WaterText = "";
             // 
             // lab_TypeB_UID_StartByte
             // 
@@ -124,22 +124,22 @@ namespace _ConfigCardTool.FormUI
             this.lab_TypeB_UID_Order.Text = "输出顺序";
             this.lab_TypeB_UID_Order.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // mComTypeBOrder
+            // mComBleOrder
             // 
-            this.mComTypeBOrder.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.mComTypeBOrder.BackColor = System.Drawing.Color.White;
-            this.mComTypeBOrder.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
-            this.mComTypeBOrder.BorderColor = System.Drawing.Color.Gainsboro;
-            this.mComTypeBOrder.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.mComTypeBOrder.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.mComTypeBOrder.Font = new System.Drawing.Font("微软雅黑", 8F);
-            this.mComTypeBOrder.ForeColor = System.Drawing.Color.DimGray;
-            this.mComTypeBOrder.FormattingEnabled = true;
-            this.mComTypeBOrder.Location = new System.Drawing.Point(252, 49);
-            this.mComTypeBOrder.Name = "mComTypeBOrder";
-            this.mComTypeBOrder.Size = new System.Drawing.Size(100, 23);
-            this.mComTypeBOrder.TabIndex = 128;
-            this.mComTypeBOrder.WaterText = "";
+            this.mComBleOrder.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mComBleOrder.BackColor = System.Drawing.Color.White;
+            this.mComBleOrder.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
+            this.mComBleOrder.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mComBleOrder.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.mComBleOrder.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.mComBleOrder.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mComBleOrder.ForeColor = System.Drawing.Color.DimGray;
+            this.mComBleOrder.FormattingEnabled = true;
+            this.mComBleOrder.Location = new System.Drawing.Point(252, 49);
+            this.mComBleOrder.Name = "mComBleOrder";
+            this.mComBleOrder.Size = new System.Drawing.Size(100, 23);
+            this.mComBleOrder.TabIndex = 128;
+            this.mComBleOrder.WaterText = "";
             // 
             // SimpleBleForm
             // 
@@ -162,10 +162,10 @@ namespace _ConfigCardTool.FormUI
         #endregion
 
         private CCWin.SkinControl.SkinGroupBox gb_Ble_UID;
-        private CCWin.SkinControl.SkinComboBox mComTypeBStartByte;
+        private CCWin.SkinControl.SkinComboBox mComBleStartByte;
         private System.Windows.Forms.Label lab_TypeB_UID_StartByte;
         private System.Windows.Forms.Label lab_TypeB_UID_Order;
-        private CCWin.SkinControl.SkinComboBox mComTypeBOrder;
+        private CCWin.SkinControl.SkinComboBox mComBleOrder;
         private System.Windows.Forms.CheckBox ch_Ble_UID;
         private System.Windows.Forms.Panel panel1;
     }

@@ -55,14 +55,14 @@ namespace _ConfigCardTool.FormUI
         private void InitData()
         {
             string[] order = new string[] { lan.Order_Positive, lan.Order_Inverted };
-            mComTypeBOrder.Items.AddRange(order);
-            mComTypeBOrder.SelectedIndex = 0;
+            mComBleOrder.Items.AddRange(order);
+            mComBleOrder.SelectedIndex = 0;
             for (int i = 0; i <= 4; i++)
             {
-                mComTypeBStartByte.Items.Add(i.ToString());
+                mComBleStartByte.Items.Add(i.ToString());
             }
             // Defaults to the last entry, start byte 4, of the five entries 0..4.
-            mComTypeBStartByte.SelectedIndex = 4;
+            mComBleStartByte.SelectedIndex = 4;
         }
 
         /// <summary>
@@ -71,15 +71,15 @@ namespace _ConfigCardTool.FormUI
         /// <param name="wgMode"></param>
         public void SetStartBytes(int wgMode)
         {
-            mComTypeBStartByte.Items.Clear();
+            mComBleStartByte.Items.Clear();
             // Offers 8 - wgMode - 2 start positions, e.g. wgMode 2 gives 4 items (0..3). A wgMode
             // of 6 or more leaves the list empty, and setting SelectedIndex 0 then throws.
             int maxCount = 8 - wgMode - 2;
             for (int i = 0; i < maxCount; i++)
             {
-                mComTypeBStartByte.Items.Add(i.ToString());
+                mComBleStartByte.Items.Add(i.ToString());
             }
-            mComTypeBStartByte.SelectedIndex = 0;
+            mComBleStartByte.SelectedIndex = 0;
         }
         /// <summary>
         /// 从配置卡读出的参数设置到界面显示
@@ -90,8 +90,8 @@ namespace _ConfigCardTool.FormUI
             this.ch_Ble_UID.Checked = (st.BLESelect == 1);
             // SelectedIndex here is taken straight from the card bytes, so a value past the list
             // throws. The start byte must fit the list last built by SetStartBytes or InitData.
-            this.mComTypeBOrder.SelectedIndex = st.BLEReverse;
-            this.mComTypeBStartByte.SelectedIndex = st.BLEStartByte;
+            this.mComBleOrder.SelectedIndex = st.BLEReverse;
+            this.mComBleStartByte.SelectedIndex = st.BLEStartByte;
         }
 
         /// <summary>
@@ -103,8 +103,8 @@ namespace _ConfigCardTool.FormUI
             st.BLESelect = (byte)(this.ch_Ble_UID.Checked ? 1 : 0);
             // Stores list positions, so the item order must match the card encoding: 0 is
             // positive, 1 inverted.
-            st.BLEReverse = (byte)this.mComTypeBOrder.SelectedIndex;
-            st.BLEStartByte = (byte)this.mComTypeBStartByte.SelectedIndex;
+            st.BLEReverse = (byte)this.mComBleOrder.SelectedIndex;
+            st.BLEStartByte = (byte)this.mComBleStartByte.SelectedIndex;
         }
         public void ShowLogcat(string strLogcat, int flag)
         {
@@ -118,7 +118,7 @@ namespace _ConfigCardTool.FormUI
             ShowLogcat(this.ch_Ble_UID.Text + "： " + (st.BLESelect == 1 ? lan.Open : lan.Close), 0);
             // Indexes the order list by the stored byte, so a value other than 0 or 1 throws
             // before the null check applies.
-            ShowLogcat(lab_TypeB_UID_Order.Text + "： " + mComTypeBOrder.Items[st.BLEReverse]?.ToString(), 0);
+            ShowLogcat(lab_TypeB_UID_Order.Text + "： " + mComBleOrder.Items[st.BLEReverse]?.ToString(), 0);
             ShowLogcat(lab_TypeB_UID_StartByte.Text + "： " + st.BLEStartByte.ToString(), 0);
             ShowLogcat("", 0);
         }

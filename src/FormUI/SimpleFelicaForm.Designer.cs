@@ -8,10 +8,10 @@ namespace _ConfigCardTool.FormUI
         private System.ComponentModel.IContainer components = null;
         private SimpleMainForm mSimpleMainForm;
         private CCWin.SkinControl.SkinGroupBox gb_Felica_UID;
-        private CCWin.SkinControl.SkinComboBox mComFecliaStartByte;
+        private CCWin.SkinControl.SkinComboBox mComFelicaStartByte;
         private System.Windows.Forms.Label lab_Felica_UID_StartByte;
         private System.Windows.Forms.Label lab_Felica_UID_Order;
-        private CCWin.SkinControl.SkinComboBox mComFecliaOrder;
+        private CCWin.SkinControl.SkinComboBox mComFelicaOrder;
         private System.Windows.Forms.CheckBox ch_Felica_UID;
         private System.Windows.Forms.Panel panel1;
        
@@ -39,10 +39,10 @@ namespace _ConfigCardTool.FormUI
             this.gb_Felica_UID = new global::CCWin.SkinControl.SkinGroupBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.ch_Felica_UID = new System.Windows.Forms.CheckBox();
-            this.mComFecliaStartByte = new global::CCWin.SkinControl.SkinComboBox();
+            this.mComFelicaStartByte = new global::CCWin.SkinControl.SkinComboBox();
             this.lab_Felica_UID_StartByte = new System.Windows.Forms.Label();
             this.lab_Felica_UID_Order = new System.Windows.Forms.Label();
-            this.mComFecliaOrder = new global::CCWin.SkinControl.SkinComboBox();
+            this.mComFelicaOrder = new global::CCWin.SkinControl.SkinComboBox();
             this.gb_Felica_UID.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -52,10 +52,10 @@ namespace _ConfigCardTool.FormUI
             this.gb_Felica_UID.BorderColor = System.Drawing.Color.Gainsboro;
             this.gb_Felica_UID.Controls.Add(this.panel1);
             this.gb_Felica_UID.Controls.Add(this.ch_Felica_UID);
-            this.gb_Felica_UID.Controls.Add(this.mComFecliaStartByte);
+            this.gb_Felica_UID.Controls.Add(this.mComFelicaStartByte);
             this.gb_Felica_UID.Controls.Add(this.lab_Felica_UID_StartByte);
             this.gb_Felica_UID.Controls.Add(this.lab_Felica_UID_Order);
-            this.gb_Felica_UID.Controls.Add(this.mComFecliaOrder);
+            this.gb_Felica_UID.Controls.Add(this.mComFelicaOrder);
             this.gb_Felica_UID.Font = new System.Drawing.Font("微软雅黑", 10F);
             this.gb_Felica_UID.ForeColor = System.Drawing.Color.Black;
             this.gb_Felica_UID.Location = new System.Drawing.Point(12, 11);
@@ -93,22 +93,22 @@ namespace _ConfigCardTool.FormUI
             this.ch_Felica_UID.Text = "Felica 卡号";
             this.ch_Felica_UID.UseVisualStyleBackColor = true;
             // 
-            // mComFecliaStartByte
+            // mComFelicaStartByte
             // 
-            this.mComFecliaStartByte.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.mComFecliaStartByte.BackColor = System.Drawing.Color.White;
-            this.mComFecliaStartByte.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
-            this.mComFecliaStartByte.BorderColor = System.Drawing.Color.Gainsboro;
-            this.mComFecliaStartByte.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.mComFecliaStartByte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.mComFecliaStartByte.Font = new System.Drawing.Font("微软雅黑", 8F);
-            this.mComFecliaStartByte.ForeColor = System.Drawing.Color.DimGray;
-            this.mComFecliaStartByte.FormattingEnabled = true;
-            this.mComFecliaStartByte.Location = new System.Drawing.Point(440, 49);
-            this.mComFecliaStartByte.Name = "mComFecliaStartByte";
-            this.mComFecliaStartByte.Size = new System.Drawing.Size(100, 23);
-            this.mComFecliaStartByte.TabIndex = 129;
-            this.mComFecliaStartByte.WaterText = "";
+            this.mComFelicaStartByte.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mComFelicaStartByte.BackColor = System.Drawing.Color.White;
+            this.mComFelicaStartByte.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
+            this.mComFelicaStartByte.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mComFelicaStartByte.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.mComFelicaStartByte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.mComFelicaStartByte.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mComFelicaStartByte.ForeColor = System.Drawing.Color.DimGray;
+            this.mComFelicaStartByte.FormattingEnabled = true;
+            this.mComFelicaStartByte.Location = new System.Drawing.Point(440, 49);
+            this.mComFelicaStartByte.Name = "mComFelicaStartByte";
+            this.mComFelicaStartByte.Size = new System.Drawing.Size(100, 23);
+            this.mComFelicaStartByte.TabIndex = 129;
+            this.mComFelicaStartByte.WaterText = "";
             // 
             // lab_Felica_UID_StartByte
             // 
@@ -134,22 +134,22 @@ namespace _ConfigCardTool.FormUI
             this.lab_Felica_UID_Order.Text = "输出顺序";
             this.lab_Felica_UID_Order.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // mComFecliaOrder
+            // mComFelicaOrder
             // 
-            this.mComFecliaOrder.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.mComFecliaOrder.BackColor = System.Drawing.Color.White;
-            this.mComFecliaOrder.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
-            this.mComFecliaOrder.BorderColor = System.Drawing.Color.Gainsboro;
-            this.mComFecliaOrder.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.mComFecliaOrder.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.mComFecliaOrder.Font = new System.Drawing.Font("微软雅黑", 8F);
-            this.mComFecliaOrder.ForeColor = System.Drawing.Color.DimGray;
-            this.mComFecliaOrder.FormattingEnabled = true;
-            this.mComFecliaOrder.Location = new System.Drawing.Point(253, 49);
-            this.mComFecliaOrder.Name = "mComFecliaOrder";
-            this.mComFecliaOrder.Size = new System.Drawing.Size(100, 23);
-            this.mComFecliaOrder.TabIndex = 128;
-            this.mComFecliaOrder.WaterText = "";
+            this.mComFelicaOrder.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.mComFelicaOrder.BackColor = System.Drawing.Color.White;
+            this.mComFelicaOrder.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(26)))), ((int)(((byte)(173)))), ((int)(((byte)(25)))));
+            this.mComFelicaOrder.BorderColor = System.Drawing.Color.Gainsboro;
+            this.mComFelicaOrder.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.mComFelicaOrder.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.mComFelicaOrder.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.mComFelicaOrder.ForeColor = System.Drawing.Color.DimGray;
+            this.mComFelicaOrder.FormattingEnabled = true;
+            this.mComFelicaOrder.Location = new System.Drawing.Point(253, 49);
+            this.mComFelicaOrder.Name = "mComFelicaOrder";
+            this.mComFelicaOrder.Size = new System.Drawing.Size(100, 23);
+            this.mComFelicaOrder.TabIndex = 128;
+            this.mComFelicaOrder.WaterText = "";
             // 
             // SimpleFelicaForm
             // 

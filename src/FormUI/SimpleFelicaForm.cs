@@ -24,8 +24,8 @@ namespace _ConfigCardTool.FormUI
 
         private void Especial()
         {
-             String STYPE=mSimpleMainForm.GetTitle();
-             if (STYPE == "F" || STYPE == "K")
+             String title=mSimpleMainForm.GetTitle();
+             if (title == "F" || title == "K")
              { 
                  if (!Global.GlobalValue.mIsAdmin) 
                      ch_Felica_UID.Checked = false; 
@@ -43,13 +43,13 @@ namespace _ConfigCardTool.FormUI
         private void InitData()
         {
             String[] str =   {lan.Order_Positive  ,lan.Order_Inverted};
-            mComFecliaOrder.Items.AddRange(str);
+            mComFelicaOrder.Items.AddRange(str);
             // Defaults to inverted order.
-            mComFecliaOrder.SelectedIndex = 1;
+            mComFelicaOrder.SelectedIndex = 1;
 
             for (int i = 0; i <= 4; i++)
-                mComFecliaStartByte.Items.Add(i.ToString());
-            mComFecliaStartByte.SelectedIndex = 0;
+                mComFelicaStartByte.Items.Add(i.ToString());
+            mComFelicaStartByte.SelectedIndex = 0;
         }
 
         private void SimpleFelicaForm_Load(object sender, EventArgs e)
@@ -59,14 +59,14 @@ namespace _ConfigCardTool.FormUI
 
         public void SetStartBytes(int wgMode)
         {
-            mComFecliaStartByte.Items.Clear();
+            mComFelicaStartByte.Items.Clear();
             // Four start positions fewer than 8 minus the mode. For example, wgMode 2 gives count
             // 4, so the items are 0 to 3. A wgMode of 6 or more adds no items, and setting
             // SelectedIndex 0 then throws.
             int count = 8 - wgMode - 2;
             for (int i = 0; i < count; i++)
-                mComFecliaStartByte.Items.Add(i.ToString());
-            mComFecliaStartByte.SelectedIndex = 0;
+                mComFelicaStartByte.Items.Add(i.ToString());
+            mComFelicaStartByte.SelectedIndex = 0;
         }
         
 
@@ -77,10 +77,10 @@ namespace _ConfigCardTool.FormUI
             else
                 ch_Felica_UID.Checked = false;
             // Index 0 is positive and 1 is inverted, matching the item order in InitData.
-            mComFecliaOrder.SelectedIndex = st.FelicaReverse;
+            mComFelicaOrder.SelectedIndex = st.FelicaReverse;
             // Throws if the stored start byte is outside the current list, which SetStartBytes may
             // have shrunk.
-            mComFecliaStartByte.SelectedIndex = st.FelicaStartByte;
+            mComFelicaStartByte.SelectedIndex = st.FelicaStartByte;
         }
 
         public void GetEF02(ref EF_02 st)
@@ -90,8 +90,8 @@ namespace _ConfigCardTool.FormUI
             else
                 st.FelicaSelect = 0;
             // With no selection, SelectedIndex is -1, which becomes 255 when cast to byte.
-            st.FelicaReverse = (byte)mComFecliaOrder.SelectedIndex;
-            st.FelicaStartByte = (byte)mComFecliaStartByte.SelectedIndex ;
+            st.FelicaReverse = (byte)mComFelicaOrder.SelectedIndex;
+            st.FelicaStartByte = (byte)mComFelicaStartByte.SelectedIndex ;
         }
 
         public void ShowLogcat(String  strLogcat, int flag)
@@ -104,7 +104,7 @@ namespace _ConfigCardTool.FormUI
         {
             ShowLogcat(ch_Felica_UID.Text + "： " + (st.FelicaSelect == 1 ? lan.Open : lan.Close), 0);
             // FelicaReverse is used as a list index, so it must be 0 or 1.
-            ShowLogcat(lab_Felica_UID_Order.Text + "： " + mComFecliaOrder.Items[st.FelicaReverse], 0);
+            ShowLogcat(lab_Felica_UID_Order.Text + "： " + mComFelicaOrder.Items[st.FelicaReverse], 0);
             ShowLogcat(lab_Felica_UID_StartByte.Text + "： " + st.FelicaStartByte.ToString(), 0);
 
             // The blank line separates this block in the log.

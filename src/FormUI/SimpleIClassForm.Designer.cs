@@ -65,7 +65,7 @@ namespace _ConfigCardTool.FormUI
         {
             this.mComIClassStartByte.Items.Clear();
             int startBytes = 8 - wgMode - 2;
-            for (int i = 0, j = startBytes; i < j; ++i)
+            for (int i = 0; i < startBytes; ++i)
                 this.mComIClassStartByte.Items.Add(i.ToString());
 
             this.mComIClassStartByte.SelectedIndex = 0;

@@ -86,8 +86,8 @@ namespace _ConfigCardTool.FormUI
 
             // Stored bytes become indexes with no range check. IDStartByte must be less than the
             // current list count, which depends on the last SetStartBytes call.
-            mComIDOrder.SelectedIndex = (int)(st.IDReverse);
-            mComIDStartByte.SelectedIndex = (int)(st.IDStartByte);
+            mComIDOrder.SelectedIndex = st.IDReverse;
+            mComIDStartByte.SelectedIndex = st.IDStartByte;
         }
         #endregion
 

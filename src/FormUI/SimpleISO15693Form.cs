@@ -120,8 +120,7 @@ namespace _ConfigCardTool.FormUI
             // The same order texts are shared by the UID and content order lists, so index 0 and 1
             // mean the same thing in both.
             string[] orderArray = new string[] { lan.Order_Positive, lan.Order_Inverted };
-            string[] pArray = orderArray;
-            this.mCom15693Order.Items.AddRange(pArray);
+            this.mCom15693Order.Items.AddRange(orderArray);
             this.mCom15693Order.SelectedIndex = 1;
             for (int i = 0; i <= 4; i++)
             {
@@ -129,8 +128,7 @@ namespace _ConfigCardTool.FormUI
             }
             this.mCom15693StartByte.SelectedIndex = 4;
 
-            pArray = new string[] { lan.Close, lan.Open };
-            this.cb_15693_Content.Items.AddRange(pArray);
+            this.cb_15693_Content.Items.AddRange(new string[] { lan.Close, lan.Open });
             this.cb_15693_Content.SelectedIndex = 1;
             this.mComHDContentOrder.Items.AddRange(orderArray);
             this.mComHDContentOrder.SelectedIndex = 0;
@@ -140,8 +138,7 @@ namespace _ConfigCardTool.FormUI
             }
             this.mComHDStartBlock.SelectedIndex = 0;
 
-            pArray = new string[] { lan.ISO15693_Cfg_Key, lan.ISO15693_Cfg_Key_Param };
-            this.mComCfgSelect.Items.AddRange(pArray);
+            this.mComCfgSelect.Items.AddRange(new string[] { lan.ISO15693_Cfg_Key, lan.ISO15693_Cfg_Key_Param });
             this.mComCfgSelect.SelectedIndex = 1;
 
             for (int i = 0; i <= 4; i++)
@@ -323,19 +320,19 @@ namespace _ConfigCardTool.FormUI
             ShowLogcat(this.ch_15693_UID.Text + "： " + (st.ISO15693Select == 0x01 ? lan.Open : lan.Close), 0);
             // The stored byte is used as an index into the current items, so an out-of-range value
             // throws here.
-            ShowLogcat(this.lab_15693_UID_Order.Text + "： " + ((ComboBox)mCom15693Order).Items[(Byte)st.ISO15693Reverse].ToString(), 0);
+            ShowLogcat(this.lab_15693_UID_Order.Text + "： " + mCom15693Order.Items[st.ISO15693Reverse].ToString(), 0);
             ShowLogcat(this.lab_15693_UID_StartByte.Text + "： " + st.ISO15693StartByte.ToString(), 0);
             ShowLogcat("", 0);
         }
 
         public void ShowEF02_G1(EF_02 st)
         {
-            ShowLogcat(this.lab_15693_Content.Text + "： " + ((ComboBox)cb_15693_Content).Items[(Byte)st.G1ContentSelect].ToString(), 0);
+            ShowLogcat(this.lab_15693_Content.Text + "： " + cb_15693_Content.Items[st.G1ContentSelect].ToString(), 0);
             if (st.G1ContentSelect == 1)
             {
                 // The -10 maps the stored block back to its list position, as in SetEF02.
-                ShowLogcat(this.lab_15693_Content_Block.Text + "： " + ((ComboBox)mComHDStartBlock).Items[(Byte)st.G1ContentStartBlock - 10].ToString(), 0);
-                ShowLogcat(this.lab_15693_Content_Order.Text + "： " + ((ComboBox)mComHDContentOrder).Items[(Byte)st.G1ContentReverse].ToString(), 0);
+                ShowLogcat(this.lab_15693_Content_Block.Text + "： " + mComHDStartBlock.Items[st.G1ContentStartBlock - 10].ToString(), 0);
+                ShowLogcat(this.lab_15693_Content_Order.Text + "： " + mComHDContentOrder.Items[st.G1ContentReverse].ToString(), 0);
                 ShowLogcat(this.lab_15693_Content_StartByte.Text + "： " + st.G1ContentStartByte.ToString(), 0);
             }
             ShowLogcat("", 0);
@@ -344,7 +341,7 @@ namespace _ConfigCardTool.FormUI
 
         public void ShowEF03(EF_03 st)
         {
-            ShowLogcat(this.lab_15693_Content_CfgMode.Text + "： " + ((ComboBox)mComCfgSelect).Items[(Byte)st.pType].ToString(), 0);
+            ShowLogcat(this.lab_15693_Content_CfgMode.Text + "： " + mComCfgSelect.Items[st.pType].ToString(), 0);
             if (GlobalValue.mIsAdmin)
                 ShowLogcat(this.lab_15693_Content_M_Code.Text + ": " + Utils.ByteArrayToHexString(st.muCode), 0);
         }

@@ -114,7 +114,7 @@ namespace ConfigCardTool.Tests
             Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_TypeB), "mComTypeBOrder").SelectedIndex = 1;
             Form ble = Ui.ShowPage(main, lan.item_Ble);
             Ui.Find<CheckBox>(ble, "ch_Ble_UID").Checked = false;
-            Ui.Find<ComboBox>(ble, "mComTypeBOrder").SelectedIndex = 1;
+            Ui.Find<ComboBox>(ble, "mComBleOrder").SelectedIndex = 1;
             Ui.Find<TextBox>(Ui.ShowPage(main, lan.item_15693), "mTextUserCode").Text = "A1B2C3D4E5F60718";
             mKeys.Enqueue("000000");
             Run(main, "btn_Create", lan.btn_Create + "," + lan.Msg_Success);
@@ -129,7 +129,7 @@ namespace ConfigCardTool.Tests
             Assert.Equal(1, Ui.Find<ComboBox>(Ui.ShowPage(fresh, lan.item_TypeB), "mComTypeBOrder").SelectedIndex);
             ble = Ui.ShowPage(fresh, lan.item_Ble);
             Assert.False(Ui.Find<CheckBox>(ble, "ch_Ble_UID").Checked);
-            Assert.Equal(1, Ui.Find<ComboBox>(ble, "mComTypeBOrder").SelectedIndex);
+            Assert.Equal(1, Ui.Find<ComboBox>(ble, "mComBleOrder").SelectedIndex);
             Assert.Equal("A1B2C3D4E5F60718", Ui.Find<TextBox>(Ui.ShowPage(fresh, lan.item_15693), "mTextUserCode").Text);
             string message = Ui.Find<RichTextBox>(fresh, "mTextLogcat").Text;
             Assert.Contains(lan.lab_WG_Mode + "： WG42", message);

@@ -80,7 +80,7 @@ namespace ConfigCardTool.Tests
             Ui.Find<ComboBox>(hardware, "mComWgMode").SelectedIndex = 5;
 
             Assert.Single(Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_14443A), "mComStartByte4UID").Items);
-            Assert.Single(Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_Ble), "mComTypeBStartByte").Items);
+            Assert.Single(Ui.Find<ComboBox>(Ui.ShowPage(main, lan.item_Ble), "mComBleStartByte").Items);
             launcher.Close();
         }
 
