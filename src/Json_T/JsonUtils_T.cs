@@ -9,10 +9,10 @@ namespace Json_T {
     /// Saves a settings object of type T to disk as indented UTF-8 JSON and loads it back.
     /// </summary>
     public class JsonUtils_T<T> {
-        private static string DoMainToJson(T jsonObject) {
+        private static string DomainToJson(T jsonObject) {
             return FormatJsonString(JsonConvert.SerializeObject(jsonObject));
         }
-        private static T JsonToDoMain(string json) {
+        private static T JsonToDomain(string json) {
             return JsonConvert.DeserializeObject<T>(json);
         }
 
@@ -60,7 +60,7 @@ namespace Json_T {
         /// </summary>  
         public static void WriteJsonFile(T jsonBean, string jsonPath) {
             try {
-                File.WriteAllText(jsonPath, DoMainToJson(jsonBean), Encoding.UTF8);
+                File.WriteAllText(jsonPath, DomainToJson(jsonBean), Encoding.UTF8);
             } catch (Exception ex) {
                 throw ex;
             }
@@ -80,7 +80,7 @@ namespace Json_T {
                 using (StreamReader sr = new StreamReader(path, Encoding.UTF8)) {
                     string strJson = sr.ReadToEnd();
                     // An empty file deserializes to default(T).
-                    return JsonToDoMain(strJson);
+                    return JsonToDomain(strJson);
                 }
             } catch (Exception ex) {
                 throw ex;
